@@ -15,8 +15,7 @@ namespace DAL
         private extern static bool InternetGetConnectedState(out int Description, int ReservedValue);
         public bool CheckConnection()
         {
-            int i;
-            return InternetGetConnectedState(out  i, 0);
+            return InternetGetConnectedState(out _, 0);
         }
     }
 }
